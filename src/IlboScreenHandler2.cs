@@ -9,7 +9,6 @@ using Ramco.VW.RT.ServerEnvironment;
 using Ramco.VW.RT.Mobile.Common;
 using Plf.Ramco.WebCallout.Interface;
 using System.Web.Compilation;
-using ep_ui_prf;
 namespace ScreenHandlers
 {	
 	/// <summary>

@@ -2,11 +2,11 @@ using System;
 using System.Xml;
 using System.Xml.XPath;
 using System.Collections;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
 
 // Required for Callout
-using Plf.Norvano.WebCallout.Interface;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace ScreenHandlers
 {
@@ -16,7 +16,7 @@ namespace ScreenHandlers
 	/// hands back a fixed default, and every catch first records the error and then rethrows it or
 	/// returns false.
 	/// </summary>
-	public class wovwworesassinq: IILBO,Norvano.VW.RT.Web.Core.IContext,IIlboCallOut
+	public class wovwworesassinq: IILBO,Ramco.VW.RT.Web.Core.IContext,IIlboCallOut
 	{
 		/// <summary>
 		/// Returns null, meaning this handler supplies no control for any ID.
@@ -543,7 +543,7 @@ namespace ScreenHandlers
 		/// <param name="htContextItems"></param>
 		/// <param name="sControlID"></param>
 		/// <returns></returns>
-		public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
 		{
 			try
 			{
@@ -563,7 +563,7 @@ namespace ScreenHandlers
 		/// <param name="htContextItems"></param>
 		/// <param name="sControlID"></param>
 		/// <returns></returns>
-		public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
 		{
 			try
 			{
@@ -583,7 +583,7 @@ namespace ScreenHandlers
 		/// <param name="sControlID"></param>
 		/// <param name="exx"></param>
 		/// <returns></returns>
-		public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+		public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
 		{
 			try
 			{
@@ -794,7 +794,7 @@ namespace ScreenHandlers
 		/// <param name="sVariable"></param>
 		/// <param name="htContextItems"></param>
 		/// <returns></returns>
-		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
 		{
 			// Returns null for every variable name.
 			try
