@@ -129,7 +129,10 @@ public static class Program
         Console.WriteLine("outside a request: " + (messages.Entries.Count - nCount) + " message(s) added, nothing thrown");
     }
 
-    private static void FillMessageObject(object handler, string sMethod, string sErrNumber, string sErrMessage)
+    /// <summary>
+    /// Calls the handler's FillMessageObject, which is on the class and not on the runtime's interfaces.
+    /// </summary>
+    public static void FillMessageObject(object handler, string sMethod, string sErrNumber, string sErrMessage)
     {
         handler.GetType().GetMethod("FillMessageObject").Invoke(handler, new object[] { sMethod, sErrNumber, sErrMessage });
     }

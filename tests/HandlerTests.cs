@@ -88,11 +88,6 @@ public class HandlerTests : IDisposable
         return null;
     }
 
-    private static void FillMessageObject(object handler, string sMethod, string sErrNumber, string sErrMessage)
-    {
-        handler.GetType().GetMethod("FillMessageObject").Invoke(handler, new object[] { sMethod, sErrNumber, sErrMessage });
-    }
-
     [Theory]
     [MemberData(nameof(ClassNames))]
     public void FillMessageObjectRecordsOneMessageInTheSession(string sClassName)
@@ -101,7 +96,7 @@ public class HandlerTests : IDisposable
         var sessionManager = new SessionManager();
         Program.OpenRequest(sessionManager);
 
-        FillMessageObject(handler, "ep_ui_prf : GetControl()", "ILBO0004", "lookup failed");
+        Program.FillMessageObject(handler, "ep_ui_prf : GetControl()", "ILBO0004", "lookup failed");
 
         var entry = Assert.Single(((MessageList)sessionManager.GetMessageObject()).Entries);
         Assert.Equal(new[] { "ILBO0004", "lookup failed", "ep_ui_prf : GetControl()", "", "5" }, entry);
@@ -116,11 +111,11 @@ public class HandlerTests : IDisposable
         HttpContext request = Program.OpenRequest(sessionManager);
         HttpContext.Current = null;
 
-        FillMessageObject(handler, "ep_ui_prf : GetControl()", "ILBO0004", "outside a request");
+        Program.FillMessageObject(handler, "ep_ui_prf : GetControl()", "ILBO0004", "outside a request");
 
         HttpContext.Current = request;
         request.Session.Remove("SessionManager");
-        FillMessageObject(handler, "ep_ui_prf : GetControl()", "ILBO0004", "no session manager");
+        Program.FillMessageObject(handler, "ep_ui_prf : GetControl()", "ILBO0004", "no session manager");
 
         Assert.Empty(((MessageList)sessionManager.GetMessageObject()).Entries);
     }
