@@ -1044,9 +1044,7 @@ namespace ScreenHandlers
             }
             catch (System.Exception ex)
             {
-                // This PreProcess2 hook records its error under the PreProcess1 label and number,
-                // so its messages look like PreProcess1 failures.
-                FillMessageObject("wovwwohistoryinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("wovwwohistoryinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1111,9 +1109,7 @@ namespace ScreenHandlers
             }
             catch (System.Exception ex)
             {
-                // This PreProcess3 hook records its error under the PreProcess1 label and number,
-                // so its messages look like PreProcess1 failures.
-                FillMessageObject("wovwwohistoryinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("wovwwohistoryinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -780,7 +780,7 @@ namespace ScreenHandlers
                 return true;
             }
             catch (System.Exception e)
-            { FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", e.Message);
+            { FillMessageObject("IlboScreenHandler : PreProcess2()", "ILBO0012", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -850,7 +850,7 @@ namespace ScreenHandlers
                 return true;
             }
             catch (System.Exception e)
-            { FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", e.Message);
+            { FillMessageObject("IlboScreenHandler : PreProcess3()", "ILBO0013", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }

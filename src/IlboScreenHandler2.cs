@@ -1102,15 +1102,13 @@ namespace ScreenHandlers
 		/// <param name="htContextItems">Hashtable that is used to move items from one context to another</param>
 		public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
 		{
-			// This hook reports under the PreProcess1 label and ILBO0011, not the PreProcess2
-			// values used by the hooks around it.
 			try 
 			{
 				return true;
 			} 
 			catch(Exception ex)
 			{
-					this.FillMessageObject("wovwwowzinq : PreProcess1()", "ILBO0011", ex.Message);
+					this.FillMessageObject("wovwwowzinq : PreProcess2()", "ILBO0012", ex.Message);
 					throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1178,9 +1176,7 @@ namespace ScreenHandlers
 			} 
 			catch(Exception ex)
 			{
-					// This hook reports under the PreProcess1 label and ILBO0011, not the
-					// PreProcess3 values used by the hooks around it.
-					this.FillMessageObject("wovwwowzinq : PreProcess1()", "ILBO0011", ex.Message);
+					this.FillMessageObject("wovwwowzinq : PreProcess3()", "ILBO0013", ex.Message);
 					throw new Exception(ex.Message, ex);
 			}
 		}

@@ -862,9 +862,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception eX)
 			{
-				// This logs "PreProcess1()" with code ILBO0011 although it sits in the PreProcess2
-				// hook chain. Messages from here are filed under the first pre-process step.
-				this.FillMessageObject("ProfileIlboHandler : PreProcess1()","ILBO0011",eX.Message);
+				this.FillMessageObject("ProfileIlboHandler : PreProcess2()","ILBO0012",eX.Message);
 				throw new Exception(eX.Message,eX);
 			}
 		}
@@ -916,9 +914,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception eX)
 			{
-				// Logged as "PreProcess1()" / ILBO0011 while inside the PreProcess3 chain, so
-				// messages from here are filed under the first step.
-				this.FillMessageObject("ProfileIlboHandler : PreProcess1()","ILBO0011",eX.Message);
+				this.FillMessageObject("ProfileIlboHandler : PreProcess3()","ILBO0013",eX.Message);
 				throw new Exception(eX.Message,eX);
 			}
 		}

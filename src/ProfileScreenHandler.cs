@@ -957,7 +957,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
-				FillMessageObject("ProfileScreenHandler : PreProcess1()","ILBO0011",e.Message);
+				FillMessageObject("ProfileScreenHandler : PreProcess2()","ILBO0012",e.Message);
 				throw new Exception(e.Message,e);
 			}
 		}
@@ -1012,7 +1012,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
-				FillMessageObject("ProfileScreenHandler : PreProcess1()","ILBO0011",e.Message);
+				FillMessageObject("ProfileScreenHandler : PreProcess3()","ILBO0013",e.Message);
 				throw new Exception(e.Message,e);
 			}
 		}

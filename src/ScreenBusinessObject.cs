@@ -938,7 +938,7 @@ namespace ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("wovwwoempassinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("wovwwoempassinq : PreProcess2()", "ILBO0012", e.Message);
 
                 throw new Exception(e.Message, e);
             }
@@ -1000,7 +1000,7 @@ namespace ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("wovwwoempassinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("wovwwoempassinq : PreProcess3()", "ILBO0013", e.Message);
 
                 throw new Exception(e.Message, e);
             }

@@ -934,7 +934,7 @@ namespace ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("wovwwosubwoinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("wovwwosubwoinq : PreProcess2()", "ILBO0012", e.Message);
                 throw (new Exception(e.Message, e));
             }
         }
@@ -993,7 +993,7 @@ namespace ScreenHandlers
             }
             catch (Exception e)
             {
-                FillMessageObject("wovwwosubwoinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("wovwwosubwoinq : PreProcess3()", "ILBO0013", e.Message);
                 throw (new Exception(e.Message, e));
             }
         }

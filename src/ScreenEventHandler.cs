@@ -842,7 +842,7 @@ namespace ScreenHandlers
 			}
 			catch (Exception ex)
 			{
-				this.FillMessageObject("wovwwoapinq : PreProcess1()", "ILBO0011", ex.Message);
+				this.FillMessageObject("wovwwoapinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
 		}
@@ -893,7 +893,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("wovwwoapinq : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("wovwwoapinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new System.Exception(ex.Message, ex);
             }
         }

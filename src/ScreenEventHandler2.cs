@@ -962,9 +962,7 @@ public class ScreenEventHandler2 : Ramco.VW.RT.Web.Core.IILBO,Ramco.VW.RT.Web.Co
 
 		catch(Exception e)
 		{
-			// The message text and code here name PreProcess1 (ILBO0011), not PreProcess2, so a
-			// recorded failure is filed under PreProcess1.
-			this.FillMessageObject("wovwwoent : PreProcess1()","ILBO0011",e.Message);
+			this.FillMessageObject("wovwwoent : PreProcess2()","ILBO0012",e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}
@@ -1026,9 +1024,7 @@ public class ScreenEventHandler2 : Ramco.VW.RT.Web.Core.IILBO,Ramco.VW.RT.Web.Co
 
 		catch(Exception e)
 		{
-			// This records PreProcess1 text and code ILBO0011 even though the hook belongs to
-			// PreProcess3.
-			this.FillMessageObject("wovwwoent : PreProcess1()","ILBO0011",e.Message);
+			this.FillMessageObject("wovwwoent : PreProcess3()","ILBO0013",e.Message);
 			throw new Exception(e.Message,e);
 		}
 	}

@@ -984,7 +984,7 @@ namespace ScreenHandlers
               }
               catch (Exception exx)
               {
-                  FillMessageObject("wovwwoinq : PreProcess1()", "ILBO0011", exx.Message);
+                  FillMessageObject("wovwwoinq : PreProcess2()", "ILBO0012", exx.Message);
                   throw new Exception(exx.Message, exx);
               }
 
@@ -1047,7 +1047,7 @@ namespace ScreenHandlers
               }
               catch (Exception exx)
               {
-                  FillMessageObject("wovwwoinq : PreProcess1()", "ILBO0011", exx.Message);
+                  FillMessageObject("wovwwoinq : PreProcess3()", "ILBO0013", exx.Message);
                   throw new Exception(exx.Message, exx);
               }
 

@@ -1704,7 +1704,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("woadddiwodiscinq : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("woadddiwodiscinq : " + "PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1818,7 +1818,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("woadddiwodiscinq : " + "PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("woadddiwodiscinq : " + "PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -927,10 +927,6 @@ namespace ScreenHandlers
 
 
         }
-        /// <summary>
-        /// The failure text here records "PreProcess1()" and "ILBO0011", although the hook belongs
-        /// to PreProcess2.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
             try
@@ -941,7 +937,7 @@ namespace ScreenHandlers
            
             catch (Exception Ex)
             {
-                FillMessageObject("wovwwonotesinq : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("wovwwonotesinq : PreProcess2()", "ILBO0012", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
 
@@ -992,10 +988,6 @@ namespace ScreenHandlers
             }
 
         }
-        /// <summary>
-        /// The failure text here records "PreProcess1()" and "ILBO0011", although the hook belongs
-        /// to PreProcess3.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
         {
             try
@@ -1006,7 +998,7 @@ namespace ScreenHandlers
           
             catch (Exception Ex)
             {
-                FillMessageObject("wovwwonotesinq : PreProcess1()", "ILBO0011", Ex.Message);
+                FillMessageObject("wovwwonotesinq : PreProcess3()", "ILBO0013", Ex.Message);
                 throw new Exception(Ex.Message, Ex);
             }
            

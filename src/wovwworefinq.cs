@@ -864,10 +864,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception ex)
 			{
-				// This stage logs under the PreProcess1 label and number ILBO0011, not
-				// PreProcess2's ILBO0012, so a message list entry with that number can come from
-				// this hook too.
-				FillMessageObject("wovwworefinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("wovwworefinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 
@@ -924,9 +921,7 @@ namespace ScreenHandlers
 			}
 			catch(Exception ex)
 			{
-				// This stage also logs as PreProcess1 with ILBO0011 rather than PreProcess3's
-				// ILBO0013.
-				FillMessageObject("wovwworefinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("wovwworefinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 

@@ -1143,7 +1143,7 @@ namespace ScreenHandlers
 			}
 			catch(System.Exception exx)
 			{
-				FillMessageObject("wovwworesassinq : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("wovwworesassinq : PreProcess2()", "ILBO0012", exx.Message);
 				throw new System.Exception(exx.Message, exx);
 			}
 		}
@@ -1217,7 +1217,7 @@ namespace ScreenHandlers
 			}
 			catch(System.Exception exx)
 			{
-				FillMessageObject("wovwworesassinq : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("wovwworesassinq : PreProcess3()", "ILBO0013", exx.Message);
 				throw new System.Exception(exx.Message, exx);
 			}
 		}

@@ -884,8 +884,8 @@ namespace ScreenHandlers
             { return true; }
             catch (Exception ex)
             {
-                string sMethodDetails = "wovwworesinq : PreProcess1()";
-                FillMessageObject(sMethodDetails, "ILBO0011", ex.Message);
+                string sMethodDetails = "wovwworesinq : PreProcess2()";
+                FillMessageObject(sMethodDetails, "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -938,8 +938,8 @@ namespace ScreenHandlers
             { return true; }
             catch (Exception ex)
             {
-                string sMethodDetails = "wovwworesinq : PreProcess1()";
-                FillMessageObject(sMethodDetails, "ILBO0011", ex.Message);
+                string sMethodDetails = "wovwworesinq : PreProcess3()";
+                FillMessageObject(sMethodDetails, "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

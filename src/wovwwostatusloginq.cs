@@ -715,9 +715,6 @@ namespace ScreenHandlers
             }
         }
 
-        /// <summary>
-        /// Failures in this hook are logged with the PreProcess1 label and code ILBO0011.
-        /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -726,7 +723,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("wovwwostatusloginq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("wovwwostatusloginq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception( ex.Message, ex);
             }
         }
@@ -778,9 +775,6 @@ namespace ScreenHandlers
             }
         }
 
-        /// <summary>
-        /// Failures in this hook are logged with the PreProcess1 label and code ILBO0011.
-        /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
         {
             try
@@ -789,7 +783,7 @@ namespace ScreenHandlers
             }
             catch (Exception ex)
             {
-                FillMessageObject("wovwwostatusloginq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("wovwwostatusloginq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception( ex.Message, ex);
             }
         }
