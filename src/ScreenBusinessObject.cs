@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Web;
-using System.Collections;
 using IF = Plf.Ramco.WebCallout.Interface;
 using System.Xml;
 using XA = Plf.Ramco.WebCallout.Access;
