@@ -31,7 +31,7 @@ namespace ScreenHandlers
 			try
 			{
 				// A null control means this handler supplies no control of its own.
-				return (IControl)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -113,7 +113,7 @@ namespace ScreenHandlers
 			try
 			{
 				// A null variable means this screen defines no application variable of its own.
-				return (IGlobalVariable)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -159,7 +159,7 @@ namespace ScreenHandlers
 			{
 				// One instance is the default count, so callers treat every data item as a single
 				// row.
-				return (long)1;
+				return 1;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -325,7 +325,7 @@ namespace ScreenHandlers
 			{
 				// The boxed value true is returned for every context name. The _Start, _End and
 				// _ErrHdlr context hooks return null instead.
-				return (bool)true;
+				return true;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -550,7 +550,7 @@ namespace ScreenHandlers
 			try
 			{
 				// Null leaves the default control lookup in place.
-				return (IControl)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -563,7 +563,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -576,7 +576,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (IControl)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -632,7 +632,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (long)1;
+				return 1;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -645,7 +645,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (long)1;
+				return 1;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -658,7 +658,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (long)1;
+				return 1;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -715,7 +715,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (IGlobalVariable)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -1049,7 +1049,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (object)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -1062,7 +1062,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (object)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{
@@ -1075,7 +1075,7 @@ namespace ScreenHandlers
 		{
 			try
 			{
-				return (object)null;
+				return null;
 			}
 			catch(Exception e)	//Catch any unhandled exceptions
 			{

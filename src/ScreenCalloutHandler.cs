@@ -1314,7 +1314,7 @@ namespace ScreenHandlers
                 // HttpContext.Current is null. The resulting exception is caught below, and the
                 // message is lost without a trace.
                 ISessionManager pSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage iMessages = (IMessage)pSessionManager.GetMessageObject();
+                IMessage iMessages = pSessionManager.GetMessageObject();
                 // The fourth argument is always string.Empty and the fifth is always "5" for every
                 // message this class records. Keep them the same if entries added here must match
                 // each other.
